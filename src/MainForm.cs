@@ -1,9 +1,12 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraNavBar;
+using Microsoft.Win32;
 
 namespace DatabazaFinal
 {
@@ -129,6 +132,62 @@ namespace DatabazaFinal
         public MainForm()
         {
             this.ex();
+            this.ez();
+        }
+
+        private NavBarItem[] navBarItems()
+        {
+            return new NavBarItem[]
+            {
+                this.navBarItem1, this.navBarItem2, this.navBarItem3, this.navBarItem4, this.navBarItem5,
+                this.navBarItem6, this.navBarItem7, this.navBarItem8, this.navBarItem9, this.navBarItem10,
+                this.navBarItem11, this.navBarItem12, this.navBarItem13
+            };
+        }
+
+        /// <summary>
+        /// Shows the nav items whose options SettingsForm stored as checked; reads the key the same
+        /// way as SettingsForm_Load, so a missing value or too few states shows every item.
+        /// </summary>
+        public void ez()
+        {
+            NavBarItem[] items = this.navBarItems();
+            try
+            {
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(i.hg(464411852));
+                if (key != null)
+                {
+                    string[] states = key.GetValue(i.hg(464405283)).ToString().Split('#');
+                    for (int index = 0; index < items.Length; index++)
+                        items[index].Visible = states[index] == i.hg(464405400);
+                }
+            }
+            catch
+            {
+                foreach (NavBarItem item in items)
+                    item.Visible = true;
+            }
+        }
+
+        private void barButtonItem1_ItemClick(object sender, EventArgs e)
+        {
+            using (SettingsForm settingsForm = new SettingsForm())
+            {
+                foreach (NavBarItem item in this.navBarItems())
+                    settingsForm.optionsList.Items.Add(item.Caption);
+                settingsForm.ShowDialog(this);
+            }
+        }
+
+        private void barButtonItem2_ItemClick(object sender, EventArgs e)
+        {
+            using (AboutForm aboutForm = new AboutForm())
+                aboutForm.ShowDialog(this);
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            this.barStaticItem2.Caption = DateTime.Now.ToString();
         }
 
         protected override void Dispose(bool disposing)
