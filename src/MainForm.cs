@@ -135,7 +135,7 @@ namespace DatabazaFinal
             this.ez();
         }
 
-        private NavBarItem[] navBarItems()
+        private NavBarItem[] NavBarItems()
         {
             return new NavBarItem[]
             {
@@ -151,7 +151,7 @@ namespace DatabazaFinal
         /// </summary>
         public void ez()
         {
-            NavBarItem[] items = this.navBarItems();
+            NavBarItem[] items = this.NavBarItems();
             try
             {
                 RegistryKey key = Registry.CurrentUser.OpenSubKey(i.hg(464411852));
@@ -173,7 +173,7 @@ namespace DatabazaFinal
         {
             using (SettingsForm settingsForm = new SettingsForm())
             {
-                foreach (NavBarItem item in this.navBarItems())
+                foreach (NavBarItem item in this.NavBarItems())
                     settingsForm.optionsList.Items.Add(item.Caption);
                 settingsForm.ShowDialog(this);
             }
