@@ -154,13 +154,13 @@ namespace DatabazaFinal
             NavBarItem[] items = this.NavBarItems();
             try
             {
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(i.hg(464411852));
-                if (key != null)
-                {
-                    string[] states = key.GetValue(i.hg(464405283)).ToString().Split('#');
-                    for (int index = 0; index < items.Length; index++)
-                        items[index].Visible = states[index] == i.hg(464405400);
-                }
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(i.hg(464411852)))
+                    if (key != null)
+                    {
+                        string[] states = key.GetValue(i.hg(464405283)).ToString().Split('#');
+                        for (int index = 0; index < items.Length; index++)
+                            items[index].Visible = states[index] == i.hg(464405400);
+                    }
             }
             catch
             {

@@ -191,19 +191,19 @@ namespace DatabazaFinal
             {
                 // OpenSubKey is read-only and returns null when the key is missing, leaving every
                 // option unchecked.
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(i.hg(464411852));
-                if (key != null)
-                {
-                    // A missing value makes ToString throw, and fewer stored entries than items
-                    // makes states[index] throw; either way the catch checks every option,
-                    // including ones already set.
-                    string[] states = key.GetValue(i.hg(464405283)).ToString().Split('#');
-                    for (int index = 0; index < this.optionsList.Items.Count; index++)
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(i.hg(464411852)))
+                    if (key != null)
                     {
-                        if (states[index] == i.hg(464405400))
-                            this.optionsList.SetItemChecked(index, true);
+                        // A missing value makes ToString throw, and fewer stored entries than items
+                        // makes states[index] throw; either way the catch checks every option,
+                        // including ones already set.
+                        string[] states = key.GetValue(i.hg(464405283)).ToString().Split('#');
+                        for (int index = 0; index < this.optionsList.Items.Count; index++)
+                        {
+                            if (states[index] == i.hg(464405400))
+                                this.optionsList.SetItemChecked(index, true);
+                        }
                     }
-                }
             }
             catch
             {
