@@ -14,7 +14,7 @@ namespace DatabazaFinal
 
         public AboutForm()
         {
-            this.fz();
+            this.InitializeComponent();
         }
 
         /// <summary>

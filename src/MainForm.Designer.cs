@@ -10,7 +10,7 @@ namespace DatabazaFinal
 {
     public sealed partial class MainForm
     {
-        private void ex()
+        private void InitializeComponent()
         {
             this.components = new Container();
             this.ribbonControl1 = new RibbonControl();

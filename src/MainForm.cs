@@ -131,7 +131,7 @@ namespace DatabazaFinal
         /// </summary>
         public MainForm()
         {
-            this.ex();
+            this.InitializeComponent();
             this.ez();
         }
 
