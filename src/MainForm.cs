@@ -132,7 +132,7 @@ namespace DatabazaFinal
         public MainForm()
         {
             this.InitializeComponent();
-            this.ez();
+            this.LoadNavBarSettings();
         }
 
         private NavBarItem[] NavBarItems()
@@ -149,7 +149,7 @@ namespace DatabazaFinal
         /// Shows the nav items whose options SettingsForm stored as checked; reads the key the same
         /// way as SettingsForm_Load, so a missing value or too few states shows every item.
         /// </summary>
-        public void ez()
+        public void LoadNavBarSettings()
         {
             NavBarItem[] items = this.NavBarItems();
             try

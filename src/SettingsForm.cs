@@ -230,7 +230,7 @@ namespace DatabazaFinal
             key.Close();
             // This cast throws unless the main window is the first open form.
             MainForm mainForm = (MainForm)Application.OpenForms[0];
-            mainForm.ez();
+            mainForm.LoadNavBarSettings();
             this.Close();
         }
     }
